@@ -341,5 +341,49 @@ namespace RenvoVel
 		[DispId(49)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int GetCountryCode(int CountryIndex);
+
+		public virtual extern event _ITAPIExEvents_OnRingEventHandler OnRing;
+		public virtual extern event _ITAPIExEvents_OnDTMFEventHandler OnDTMF;
+		public virtual extern event _ITAPIExEvents_OnDTMFTimeOutEventHandler OnDTMFTimeOut;
+		public virtual extern event _ITAPIExEvents_OnConnectedEventHandler OnConnected;
+		public virtual extern event _ITAPIExEvents_OnIdleEventHandler OnIdle;
+		public virtual extern event _ITAPIExEvents_OnDebugEventHandler OnDebug;
+		public virtual extern event _ITAPIExEvents_OnErrorEventHandler OnError;
+		public virtual extern event _ITAPIExEvents_OnDisConnectedEventHandler OnDisConnected;
+		public virtual extern event _ITAPIExEvents_OnCallStateChangeEventHandler OnCallStateChange;
+		public virtual extern event _ITAPIExEvents_OnCallerIDEventHandler OnCallerID;
+		public virtual extern event _ITAPIExEvents_OnHoldEventHandler OnHold;
+		public virtual extern event _ITAPIExEvents_OnInfoEventHandler OnInfo;
+		public virtual extern event _ITAPIExEvents_OnGenerateCompleteEventHandler OnGenerateComplete;
+		public virtual extern event _ITAPIExEvents_OnMonitorMediaEventHandler OnMonitorMedia;
+		public virtual extern event _ITAPIExEvents_OnPlayBackCompleteEventHandler OnPlayBackComplete;
+		public virtual extern event _ITAPIExEvents_OnNewCallEventHandler OnNewCall;
+		public virtual extern event _ITAPIExEvents_OnRecordCompleteEventHandler OnRecordComplete;
+		public virtual extern event _ITAPIExEvents_OnBusyEventHandler OnBusy;
+		public virtual extern event _ITAPIExEvents_OnDialToneEventHandler OnDialTone;
+		public virtual extern event _ITAPIExEvents_OnOfferingEventHandler OnOffering;
+		public virtual extern event _ITAPIExEvents_OnRecordTimeOutEventHandler OnRecordTimeOut;
+		public virtual extern event _ITAPIExEvents_OnSpeakStateEventHandler OnSpeakState;
+		public virtual extern event _ITAPIExEvents_OnSpeechRecognitionEventHandler OnSpeechRecognition;
+		public virtual extern event _ITAPIExEvents_OnCallInfoChangedEventHandler OnCallInfoChanged;
+		public virtual extern event _ITAPIExEvents_OnSetupTransferExCompleteEventHandler OnSetupTransferExComplete;
+		public virtual extern event _ITAPIExEvents_OnGatherDigitsTerminatedEventHandler OnGatherDigitsTerminated;
+		public virtual extern event _ITAPIExEvents_OnSilenceEventHandler OnSilence;
+		public virtual extern event _ITAPIExEvents_OnWaveInBufferEventHandler OnWaveInBuffer;
+		public virtual extern event _ITAPIExEvents_OnWaveOutBufferEventHandler OnWaveOutBuffer;
+		public virtual extern event _ITAPIExEvents_OnPhoneDevSpecificEventHandler OnPhoneDevSpecific;
+		public virtual extern event _ITAPIExEvents_OnDevSpecificEventHandler OnDevSpecific;
+		public virtual extern event _ITAPIExEvents_OnDevSpecificFeatureEventHandler OnDevSpecificFeature;
+		public virtual extern event _ITAPIExEvents_OnRequestMakeCallEventHandler OnRequestMakeCall;
+		public virtual extern event _ITAPIExEvents_OnDataPassThroughEventHandler OnDataPassThrough;
+		public virtual extern event _ITAPIExEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+		public virtual extern event _ITAPIExEvents_OnSilenceStartEventHandler OnSilenceStart;
+		public virtual extern event _ITAPIExEvents_OnSilenceEndEventHandler OnSilenceEnd;
+		public virtual extern event _ITAPIExEvents_OnFrequencyDetectedEventHandler OnFrequencyDetected;
+		public virtual extern event _ITAPIExEvents_OnFrequencyDataEventHandler OnFrequencyData;
+		public virtual extern event _ITAPIExEvents_OnPhoneStateChangedEventHandler OnPhoneStateChanged;
+		public virtual extern event _ITAPIExEvents_OnTTYDetectionEventHandler OnTTYDetection;
+		public virtual extern event _ITAPIExEvents_OnLineReplyEventHandler OnLineReply;
+		public virtual extern event _ITAPIExEvents_OnToneDetectedEventHandler OnToneDetected;
 	}
 }

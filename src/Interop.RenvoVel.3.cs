@@ -541,6 +541,7 @@ namespace RenvoVel
 
     public enum LINETRANSLATEOPTION
     {
+        LINETRANSLATEOPTION_NONE = 0,
         TRANSLATEOPTION_CARDOVERRIDE = 1,
         TRANSLATEOPTION_CANCELCALLWAITING = 2,
         TRANSLATEOPTION_FORCELOCAL = 4,
@@ -619,6 +620,43 @@ namespace RenvoVel
         /// </summary>
         [DispId(8)]
         public virtual extern bool RemoveAll();
+
+        public virtual extern event _ILineGroupEvents_OnRingEventHandler OnRing;
+        public virtual extern event _ILineGroupEvents_OnDTMFEventHandler OnDTMF;
+        public virtual extern event _ILineGroupEvents_OnDTMFTimeOutEventHandler OnDTMFTimeOut;
+        public virtual extern event _ILineGroupEvents_OnConnectedEventHandler OnConnected;
+        public virtual extern event _ILineGroupEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _ILineGroupEvents_OnDisConnectedEventHandler OnDisConnected;
+        public virtual extern event _ILineGroupEvents_OnCallStateChangeEventHandler OnCallStateChange;
+        public virtual extern event _ILineGroupEvents_OnCallerIDEventHandler OnCallerID;
+        public virtual extern event _ILineGroupEvents_OnHoldEventHandler OnHold;
+        public virtual extern event _ILineGroupEvents_OnGenerateCompleteEventHandler OnGenerateComplete;
+        public virtual extern event _ILineGroupEvents_OnMonitorMediaEventHandler OnMonitorMedia;
+        public virtual extern event _ILineGroupEvents_OnPlayBackCompleteEventHandler OnPlayBackComplete;
+        public virtual extern event _ILineGroupEvents_OnNewCallEventHandler OnNewCall;
+        public virtual extern event _ILineGroupEvents_OnRecordCompleteEventHandler OnRecordComplete;
+        public virtual extern event _ILineGroupEvents_OnBusyEventHandler OnBusy;
+        public virtual extern event _ILineGroupEvents_OnDialToneEventHandler OnDialTone;
+        public virtual extern event _ILineGroupEvents_OnOfferingEventHandler OnOffering;
+        public virtual extern event _ILineGroupEvents_OnRecordTimeOutEventHandler OnRecordTimeOut;
+        public virtual extern event _ILineGroupEvents_OnSpeakStateEventHandler OnSpeakState;
+        public virtual extern event _ILineGroupEvents_OnSpeechRecognitionEventHandler OnSpeechRecognition;
+        public virtual extern event _ILineGroupEvents_OnCallInfoChangedEventHandler OnCallInfoChanged;
+        public virtual extern event _ILineGroupEvents_OnSetupTransferExCompleteEventHandler OnSetupTransferExComplete;
+        public virtual extern event _ILineGroupEvents_OnGatherDigitsTerminatedEventHandler OnGatherDigitsTerminated;
+        public virtual extern event _ILineGroupEvents_OnSilenceEventHandler OnSilence;
+        public virtual extern event _ILineGroupEvents_OnWaveInBufferEventHandler OnWaveInBuffer;
+        public virtual extern event _ILineGroupEvents_OnWaveOutBufferEventHandler OnWaveOutBuffer;
+        public virtual extern event _ILineGroupEvents_OnDevSpecificEventHandler OnDevSpecific;
+        public virtual extern event _ILineGroupEvents_OnDevSpecificFeatureEventHandler OnDevSpecificFeature;
+        public virtual extern event _ILineGroupEvents_OnDataPassThroughEventHandler OnDataPassThrough;
+        public virtual extern event _ILineGroupEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+        public virtual extern event _ILineGroupEvents_OnSilenceStartEventHandler OnSilenceStart;
+        public virtual extern event _ILineGroupEvents_OnSilenceEndEventHandler OnSilenceEnd;
+        public virtual extern event _ILineGroupEvents_OnFrequencyDetectedEventHandler OnFrequencyDetected;
+        public virtual extern event _ILineGroupEvents_OnFrequencyDataEventHandler OnFrequencyData;
+        public virtual extern event _ILineGroupEvents_OnTTYDetectionEventHandler OnTTYDetection;
+        public virtual extern event _ILineGroupEvents_OnToneDetectedEventHandler OnToneDetected;
     }
 
     [ComImport()]

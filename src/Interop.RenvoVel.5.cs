@@ -245,7 +245,6 @@ namespace RenvoVel
     /// arguments unchanged.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnBusyEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEBUSYMODE")] LINEBUSYMODE BusyMode);
     #endregion
 
@@ -255,7 +254,6 @@ namespace RenvoVel
     /// Must match OnCallInfoChanged (DispId 26) parameter for parameter.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnCallInfoChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECALLINFOSTATE")] LINECALLINFOSTATE CallInfoState);
     #endregion
 
@@ -265,7 +263,6 @@ namespace RenvoVel
     /// Must match OnCallStateChange (DispId 9). NewState is the state after the change.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnCallStateChangeEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_CALLSTATE")] TAPI_CALLSTATE NewState);
     #endregion
 
@@ -275,7 +272,6 @@ namespace RenvoVel
     /// Must match OnCallerID. Both strings keep BSTR marshalling.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnCallerIDEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String CallerName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String CallerNumber);
     #endregion
 
@@ -285,7 +281,6 @@ namespace RenvoVel
     /// Must match OnConnected (DispId 4).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnConnectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECONNECTEDMODE")] LINECONNECTEDMODE ConnectedMode);
     #endregion
 
@@ -295,7 +290,6 @@ namespace RenvoVel
     /// Must match OnDataPassThrough (DispId 36).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDataPassThroughEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int cbBytesRead);
     #endregion
 
@@ -305,7 +299,6 @@ namespace RenvoVel
     /// Must match OnDTMF (DispId 2), including the order KeyCode, DigitMode, TickCount.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDTMFEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int KeyCode, [System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_DIGITMODE")] TAPI_DIGITMODE DigitMode, int TickCount);
     #endregion
 
@@ -315,7 +308,6 @@ namespace RenvoVel
     /// Must match OnDTMFTimeOut (DispId 3).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDTMFTimeOutEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -326,7 +318,6 @@ namespace RenvoVel
     /// integers.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDevSpecificEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPILine m_Line, int lParam1, int lParam2, int lParam3);
     #endregion
 
@@ -336,7 +327,6 @@ namespace RenvoVel
     /// Must match OnDevSpecificFeature (DispId 34). There is no call argument.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDevSpecificFeatureEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPILine m_Line, int lParam1, int lParam2, int lParam3);
     #endregion
 
@@ -346,7 +336,6 @@ namespace RenvoVel
     /// Must match OnDeviceStateChanged (DispId 37).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDeviceStateChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPILine m_Line, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEDEVSTATE")] LINEDEVSTATE DeviceState);
     #endregion
 
@@ -356,7 +345,6 @@ namespace RenvoVel
     /// Must match OnDialTone (DispId 21).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDialToneEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEDIALTONEMODE")] LINEDIALTONEMODE DialtoneMode);
     #endregion
 
@@ -366,7 +354,6 @@ namespace RenvoVel
     /// Must match OnDisConnected (DispId 8).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnDisConnectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEDISCONNECTMODE")] LINEDISCONNECTMODE DisconnectedMode);
     #endregion
 
@@ -376,7 +363,6 @@ namespace RenvoVel
     /// Must match OnFrequencyData (DispId 41).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnFrequencyDataEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -386,7 +372,6 @@ namespace RenvoVel
     /// Must match OnFrequencyDetected. The two doubles come before the two integers.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnFrequencyDetectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, double Frequency, double secondFreq, int starttime, int Duration);
     #endregion
 
@@ -396,7 +381,6 @@ namespace RenvoVel
     /// Must match OnGatherDigitsTerminated (DispId 28).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnGatherDigitsTerminatedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String GatheredDigits, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEGATHERTERM")] LINEGATHERTERM TerminateReason);
     #endregion
 
@@ -406,7 +390,6 @@ namespace RenvoVel
     /// Must match OnGenerateComplete (DispId 15).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnGenerateCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int Done);
     #endregion
 
@@ -416,7 +399,6 @@ namespace RenvoVel
     /// Must match OnHold (DispId 11).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnHoldEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -426,7 +408,6 @@ namespace RenvoVel
     /// Must match OnIdle (DispId 5).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnIdleEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -436,7 +417,6 @@ namespace RenvoVel
     /// Must match OnMonitorMedia (DispId 16).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnMonitorMediaEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEMEDIAMODE")] LINEMEDIAMODE MediaMode);
     #endregion
 
@@ -446,7 +426,6 @@ namespace RenvoVel
     /// Must match OnNewCall (DispId 18).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnNewCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -456,7 +435,6 @@ namespace RenvoVel
     /// Must match OnOffering (DispId 22).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnOfferingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEOFFERINGMODE")] LINEOFFERINGMODE OfferingMode);
     #endregion
 
@@ -466,7 +444,6 @@ namespace RenvoVel
     /// Must match OnPlayBackComplete (DispId 17).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnPlayBackCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -476,7 +453,6 @@ namespace RenvoVel
     /// Must match OnRecordComplete (DispId 19).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnRecordCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -486,7 +462,6 @@ namespace RenvoVel
     /// Must match the hidden OnRecordTimeOut (DispId 23).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnRecordTimeOutEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -496,7 +471,6 @@ namespace RenvoVel
     /// Must match OnRing (DispId 1).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnRingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int RingCount);
     #endregion
 
@@ -506,7 +480,6 @@ namespace RenvoVel
     /// Must match OnSetupTransferExComplete (DispId 27). It takes a line, not a call.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSetupTransferExCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPILine Line, int ResultCode, int requestID);
     #endregion
 
@@ -516,7 +489,6 @@ namespace RenvoVel
     /// Must match OnSilenceEnd (DispId 39).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSilenceEndEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int endtime, int Duration);
     #endregion
 
@@ -526,7 +498,6 @@ namespace RenvoVel
     /// Must match OnSilence (DispId 29).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSilenceEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call);
     #endregion
 
@@ -536,7 +507,6 @@ namespace RenvoVel
     /// Must match OnSilenceStart (DispId 38).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSilenceStartEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, int starttime);
     #endregion
 
@@ -546,7 +516,6 @@ namespace RenvoVel
     /// Must match OnSpeakState (DispId 24).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSpeakStateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.TTS_SPEAK_STATE")] TTS_SPEAK_STATE NewState);
     #endregion
 
@@ -557,7 +526,6 @@ namespace RenvoVel
     /// no recognized text.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ILineGroupEvents_OnSpeechRecognitionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.SR_EVENT_TYPE")] SR_EVENT_TYPE iEvent, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String sResult);
     #endregion
     #endregion

@@ -6,147 +6,137 @@ namespace RenvoVel {
     /// <summary>
     /// _ITAPIExEvents_OnLineReplyEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnLineReplyEventHandler(int iRequstID, int iStatus);
     
+    // This delegate definition relates to the OnMonitorMedia callback method
     /// <summary>
     /// _ITAPIExEvents_OnMonitorMediaEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnMonitorMediaEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEMEDIAMODE")] RenvoVel.LINEMEDIAMODE MediaMode);
     
+    // This delegate definition relates to the OnNewCall callback method
+    // The delegate fires for a new call event being detected
     /// <summary>
     /// _ITAPIExEvents_OnNewCallEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnNewCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
+    // This delegate definition relates to the OnOffering callback method
     /// <summary>
     /// _ITAPIExEvents_OnOfferingEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnOfferingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEOFFERINGMODE")] RenvoVel.LINEOFFERINGMODE OfferingMode);
     
     /// <summary>
     /// _ITAPIExEvents_OnPhoneDevSpecificEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnPhoneDevSpecificEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPIPhone m_Phone, int lParam1, int lParam2, int lParam3);
     
     /// <summary>
     /// _ITAPIExEvents_OnPhoneStateChangedEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnPhoneStateChangedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPIPhone m_Phone, [System.Runtime.InteropServices.ComAliasName("RenvoVel.PHONESTATE")] RenvoVel.PHONESTATE PHONESTATE, int StateDetails);
     
+    // This delegate definition relates to the OnPlayBackComplete callback method
     /// <summary>
     /// _ITAPIExEvents_OnPlayBackCompleteEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnPlayBackCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
+    // This delegate definition relates to the OnRecordComplete callback method
+    // The delegate fires for a record operation complete event
     /// <summary>
     /// _ITAPIExEvents_OnRecordCompleteEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnRecordCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
     /// <summary>
     /// _ITAPIExEvents_OnRecordTimeOutEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnRecordTimeOutEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
     /// <summary>
     /// _ITAPIExEvents_OnRequestMakeCallEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnRequestMakeCallEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestAddress,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AppName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CalledParty, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Comment);
     
+    // This delegate definition relates to the OnRing callback method
+    // The delegate fires for each OnRing
     /// <summary>
     /// _ITAPIExEvents_OnRingEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnRingEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int RingCount);
     
     /// <summary>
     /// _ITAPIExEvents_OnSetupTransferExCompleteEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSetupTransferExCompleteEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPILine Line, int ResultCode, int requestID);
     
     /// <summary>
     /// _ITAPIExEvents_OnSilenceEndEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSilenceEndEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int endtime, int Duration);
     
     /// <summary>
     /// _ITAPIExEvents_OnSilenceEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSilenceEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
     /// <summary>
     /// _ITAPIExEvents_OnSilenceStartEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSilenceStartEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int starttime);
     
+    // This delegate definition relates to the OnSpeakState callback method
     /// <summary>
     /// _ITAPIExEvents_OnSpeakStateEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSpeakStateEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.TTS_SPEAK_STATE")] RenvoVel.TTS_SPEAK_STATE NewState);
     
     /// <summary>
     /// _ITAPIExEvents_OnSpeechRecognitionEventHandler delegate
+    /// This must match OnSpeechRecognition (25) argument for argument.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnSpeechRecognitionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, [System.Runtime.InteropServices.ComAliasName("RenvoVel.SR_EVENT_TYPE")] RenvoVel.SR_EVENT_TYPE iEvent, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sResult);
     
     /// <summary>
     /// _ITAPIExEvents_OnTTYDetectionEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnTTYDetectionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int RecvChar);
     
     /// <summary>
     /// _ITAPIExEvents_OnToneDetectedEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnToneDetectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int AppSpecific);
     
     /// <summary>
     /// _ITAPIExEvents_OnWaveInBufferEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnWaveInBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call);
     
     /// <summary>
     /// _ITAPIExEvents_OnWaveOutBufferEventHandler delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnWaveOutBufferEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] RenvoVel.TAPICall m_Call, int BufferSize);
     

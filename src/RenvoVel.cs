@@ -7,7 +7,7 @@ namespace RenvoVel
 
 	// This delegate definition relates to the OnCallStateChange callback method
 	// The delegate fires for each OnCallStateChange
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnCallStateChangeEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.TAPI_CALLSTATE")]TAPI_CALLSTATE NewState);
 	// This interface defines the events exposed by the telephony control
 	[ComImport, Guid("CB3A18CB-781F-4637-AE73-4EC0B0F7B2E3"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -227,98 +227,74 @@ namespace RenvoVel
 
 	}
 
-	// This delegate definition relates to the OnRing callback method
-	// The delegate fires for each OnRing
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnRingEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int RingCount);
 	// This delegate definition relates to the OnDTMF callback method
 	// The delegate fires for each DTMF dialed
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDTMFEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int KeyCode, [ComAliasName("RenvoVel.TAPI_DIGITMODE")]TAPI_DIGITMODE DigitMode, int TickCount);
 	// This delegate definition relates to the OnDTMFTimeOut callback method
 	// The delegate fires on a DTMF time out event occurs
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDTMFTimeOutEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	// This delegate definition relates to the OnConnected callback method
 	// The delegate fires on a connected event
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnConnectedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINECONNECTEDMODE")]LINECONNECTEDMODE ConnectedMode);
 	// This delegate definition relates to the OnIdle callback method
 	// The delegate fires on an idle event
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnIdleEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	// This delegate definition relates to the OnDebug callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDebugEventHandler([MarshalAs(UnmanagedType.BStr)]string msg);
 	// This delegate definition relates to the OnError callback method
 	// The delegate fires for an error
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnErrorEventHandler(int ErrCode, [MarshalAs(UnmanagedType.BStr)]string ErrString);
 	// This delegate definition relates to the OnDisConnected callback method
 	// The delegate fires for a disconnected event
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDisConnectedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINEDISCONNECTMODE")]LINEDISCONNECTMODE DisconnectedMode);
 	// This delegate definition relates to the CallerID callback method
 	// The delegate fires for each change in Caller Information
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnCallerIDEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [MarshalAs(UnmanagedType.BStr)]string CallerName, [MarshalAs(UnmanagedType.BStr)]string CallerNumber);
 	// This delegate definition relates to the OnHold callback method
 	// The delegate fires for a hold event
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnHoldEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	// This delegate definition relates to the OnInfo callback method
 	// The delegate fires for a tapi informational message
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnInfoEventHandler(int InfoCode, [MarshalAs(UnmanagedType.BStr)]string InfoString);
 	// This delegate definition relates to the OnGenerateComplete callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnGenerateCompleteEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int Done);
-	// This delegate definition relates to the OnMonitorMedia callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnMonitorMediaEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINEMEDIAMODE")]LINEMEDIAMODE MediaMode);
-	// This delegate definition relates to the OnPlayBackComplete callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnPlayBackCompleteEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
-	// This delegate definition relates to the OnNewCall callback method
-	// The delegate fires for a new call event being detected
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnNewCallEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
-	// This delegate definition relates to the OnRecordComplete callback method
-	// The delegate fires for a record operation complete event
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnRecordCompleteEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	// This delegate definition relates to the OnBusy callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnBusyEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINEBUSYMODE")]LINEBUSYMODE BusyMode);
 	// This delegate definition relates to the OnDialTone callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDialToneEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINEDIALTONEMODE")]LINEDIALTONEMODE DialtoneMode);
-	// This delegate definition relates to the OnOffering callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnOfferingEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINEOFFERINGMODE")]LINEOFFERINGMODE OfferingMode);
-	// This delegate definition relates to the OnSpeakState callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnSpeakStateEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.TTS_SPEAK_STATE")]TTS_SPEAK_STATE NewState);
 	// This delegate definition relates to the OnDataPassThrough callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDataPassThroughEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int cbBytesRead);
 	// This delegate definition relates to the OnDevSpecific callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDevSpecificEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [MarshalAs(UnmanagedType.Interface)]TAPILine m_Line, int lParam1, int lParam2, int lParam3);
 	// This delegate definition relates to the OnDevSpecificFeature callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDevSpecificFeatureEventHandler([MarshalAs(UnmanagedType.Interface)]TAPILine m_Line, int lParam1, int lParam2, int lParam3);
 	// This delegate definition relates to the OnDeviceStateChanged callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnDeviceStateChangedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPILine m_Line, [ComAliasName("RenvoVel.LINEDEVSTATE")]LINEDEVSTATE DeviceState);
 	// This delegate definition relates to the OnFrequencyData callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnFrequencyDataEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	// This delegate definition relates to the OnFrequencyDetected callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnFrequencyDetectedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, double Frequency, double secondFreq, int starttime, int Duration);
 	// This delegate definition relates to the OnGatherDigitsTerminated callback method
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnGatherDigitsTerminatedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [MarshalAs(UnmanagedType.BStr)]string GatheredDigits, [ComAliasName("RenvoVel.LINEGATHERTERM")]LINEGATHERTERM TerminateReason);
 	#endregion
 }
@@ -330,32 +306,27 @@ namespace RenvoVel
 	/// on the managed side to hold handlers for the interface members. The _ILineGroupEvents prefix
 	/// differs from _ITAPIExEvents, but the signature still has to match OnWaveInBuffer (30).
 	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ILineGroupEvents_OnWaveInBufferEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call);
 	/// <summary>
 	/// This signature must stay in step with OnWaveOutBuffer (31), including the int BufferSize.
 	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ILineGroupEvents_OnWaveOutBufferEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int BufferSize);
-	/// <summary>
-	/// This must match OnSpeechRecognition (25) argument for argument.
-	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void _ITAPIExEvents_OnSpeechRecognitionEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.SR_EVENT_TYPE")]SR_EVENT_TYPE iEvent, [MarshalAs(UnmanagedType.BStr)]string sResult);
 
 	/// <summary>
 	/// This must match OnCallInfoChanged (26).
 	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ITAPIExEvents_OnCallInfoChangedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, [ComAliasName("RenvoVel.LINECALLINFOSTATE")]LINECALLINFOSTATE CallInfoState);
 	/// <summary>
 	/// This must match OnTTYDetection (43). RecvChar is passed as an int, not a char.
 	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ILineGroupEvents_OnTTYDetectionEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int RecvChar);
 	/// <summary>
 	/// This must match OnToneDetected (45).
 	/// </summary>
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _ILineGroupEvents_OnToneDetectedEventHandler([MarshalAs(UnmanagedType.Interface)]TAPICall m_Call, int AppSpecific);
 }

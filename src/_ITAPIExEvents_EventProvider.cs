@@ -2175,7 +2175,7 @@ namespace RenvoVel
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseEventSinks();
             GC.SuppressFinalize(this);
         }
     }
