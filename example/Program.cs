@@ -63,6 +63,7 @@ static class Program
         outgoing.GenerateDTMF("1");
         outgoing.Drop();
 
+        group.RemoveAll();
         ((IDisposable)groupEvents).Dispose();
         ((IDisposable)events).Dispose();
         control.UnInitialize();

@@ -16,9 +16,7 @@ namespace RenvoVel.Stubs
             this.control = control;
         }
 
-        public bool IsOpen { get; private set; }
-
-        public bool Open() => IsOpen = true;
+        public bool Open() => true;
 
         public void Close()
         {
@@ -26,7 +24,6 @@ namespace RenvoVel.Stubs
             {
                 call.Drop();
             }
-            IsOpen = false;
         }
 
         public TAPICall MakeCall(string PhoneNumber)

@@ -43,9 +43,9 @@ namespace RenvoVel.Stubs
             return true;
         }
 
-        public TAPILine Item(object Index) => lines[Convert.ToInt32(Index)];
+        public TAPILine Item(object Index) => throw new NotSupportedException();
 
-        public IEnumerator GetEnumerator() => lines.GetEnumerator();
+        public IEnumerator GetEnumerator() => throw new NotSupportedException();
 
         public void AboutBox() => throw new NotSupportedException();
     }
