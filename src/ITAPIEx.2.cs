@@ -95,10 +95,9 @@ namespace RenvoVel
 		ADPCM_8KHZ_MONO,
 		ADPCM_11KHZ_MONO,
 		/// <summary>
-		/// Explicitly set to 15, the same value ADPCM_11KHZ_MONO already gets by counting from
-		/// zero, so the two names are equal and a switch cannot use both.
+		/// Set to 16, the index after ADPCM_11KHZ_MONO, so the two names stay distinct formats.
 		/// </summary>
-		TRUESPEECH_8KHZ1BITMONO = 15
+		TRUESPEECH_8KHZ1BITMONO = 16
 	}
 
 	/// <summary>

@@ -334,10 +334,10 @@ namespace RenvoVel {
         ADPCM_11KHZ_MONO = 15,
         
         /// <summary>
-        /// This member has the value 15 and closes the format list, so a format index above 15
+        /// This member has the value 16 and closes the format list, so a format index above 16
         /// names no member.
         /// </summary>
-        TRUESPEECH_8KHZ1BITMONO = 15,
+        TRUESPEECH_8KHZ1BITMONO = 16,
     }
     
     /// <summary>

@@ -104,7 +104,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -181,7 +181,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -245,7 +245,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -309,7 +309,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -373,7 +373,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -437,7 +437,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -500,7 +500,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -564,7 +564,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -627,7 +627,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -691,7 +691,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -755,7 +755,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -819,7 +819,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -882,7 +882,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -945,7 +945,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1008,7 +1008,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1072,7 +1072,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1135,7 +1135,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1198,7 +1198,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1260,7 +1260,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1324,7 +1324,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1386,7 +1386,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1449,7 +1449,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1512,7 +1512,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1574,7 +1574,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1637,7 +1637,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1699,7 +1699,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1762,7 +1762,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1825,7 +1825,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1887,7 +1887,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -1951,7 +1951,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2014,7 +2014,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2076,7 +2076,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2140,7 +2140,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2203,7 +2203,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2266,7 +2266,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 
@@ -2329,7 +2329,7 @@ namespace RenvoVel
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers?.Count ?? 0;
                 int index = 0;
                 for (
                 ; (index < count); 

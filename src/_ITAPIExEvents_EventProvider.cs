@@ -85,7 +85,7 @@ namespace RenvoVel
                     // The count is taken before RemoveAt and covers helpers of every event. For
                     // example, helpers for OnRing, OnDTMF and OnToneDetected give a count of 3;
                     // removing one leaves 2 and nothing is released.
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -151,7 +151,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -202,7 +202,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -251,7 +251,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -300,7 +300,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -349,7 +349,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -398,7 +398,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -448,7 +448,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -497,7 +497,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -546,7 +546,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -595,7 +595,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -645,7 +645,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -694,7 +694,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -743,7 +743,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -791,7 +791,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -839,7 +839,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -888,7 +888,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -936,7 +936,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -985,7 +985,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1033,7 +1033,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1081,7 +1081,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1129,7 +1129,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1177,7 +1177,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1226,7 +1226,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1274,7 +1274,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1322,7 +1322,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1370,7 +1370,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1417,7 +1417,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1465,7 +1465,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1513,7 +1513,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1561,7 +1561,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1609,7 +1609,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1656,7 +1656,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1704,7 +1704,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1752,7 +1752,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1800,7 +1800,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1848,7 +1848,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1896,7 +1896,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1944,7 +1944,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -1991,7 +1991,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -2039,7 +2039,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -2086,7 +2086,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];
@@ -2134,7 +2134,7 @@ namespace RenvoVel
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers?.Count ?? 0;
                     for (int num = 0; num < count; num++)
                     {
                         _ITAPIExEvents_SinkHelper sinkHelper = (_ITAPIExEvents_SinkHelper)this.m_aEventSinkHelpers[num];

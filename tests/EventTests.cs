@@ -156,11 +156,13 @@ public class EventTests
     {
         var provider = Connect(eventsInterface, source);
         var received = new Received();
+        var onRing = eventsInterface.GetEvent("OnRing");
+        onRing.RemoveEventHandler(provider, received.Handler(eventsInterface, "OnRing", "before any add"));
+        Assert.Empty(source.Events.Cookies);
         received.Subscribe(eventsInterface, provider, "OnDTMF", "held");
         var first = received.Subscribe(eventsInterface, provider, "OnRing", "first");
         var second = received.Subscribe(eventsInterface, provider, "OnRing", "second");
         Assert.Equal(3, source.Events.Cookies.Distinct().Count());
-        var onRing = eventsInterface.GetEvent("OnRing");
         void Ring(params string[] expected)
         {
             received.Log.Clear();
@@ -199,6 +201,16 @@ public class EventTests
 
         Assert.Equal(unchecked((int)0x80040200), error.ErrorCode);
         Assert.Empty(source.Events.Cookies);
+    }
+
+    [Theory]
+    [InlineData(typeof(WAVEFORMAT_INDEX))]
+    [InlineData(typeof(__MIDL___MIDL_itf_BelnoTra_0000_0006))]
+    public void EachWaveFormatHasItsOwnIndex(Type formats)
+    {
+        var indices = Enum.GetValues(formats).Cast<int>().ToArray();
+        Assert.Equal(indices.Length, indices.Distinct().Count());
+        Assert.Equal("TRUESPEECH_8KHZ1BITMONO", Enum.GetName(formats, 16));
     }
 
     [Fact]
