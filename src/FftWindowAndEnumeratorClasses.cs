@@ -61,9 +61,9 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(18)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("2A7363AB-2887-491F-A01C-E68F755E7874")]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EnumCallingCardClass : IEnumCallingCard, EnumCallingCard, System.Collections.IEnumerable {
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -91,9 +91,9 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(18)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("6B91D28E-A255-4C03-B9B4-A2D89C763C26")]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EnumLocationClass : IEnumLocation, EnumLocation, System.Collections.IEnumerable {
         
         /// <summary>
@@ -109,7 +109,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -128,9 +128,9 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(18)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("F8A33E44-ED2A-453D-AB24-2D730D4272FA")]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EnumTAPIAddressClass : IEnumTAPIAddress, EnumTAPIAddress, System.Collections.IEnumerable {
         
         /// <summary>
@@ -146,7 +146,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -158,9 +158,9 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(18)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("FBA87846-4B0F-4FB4-B6F5-A332107E230F")]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EnumTTSEngineModeInfoClass : IEnumTTSEngineModeInfo, EnumTTSEngineModeInfo, System.Collections.IEnumerable {
         
         /// <summary>
@@ -176,7 +176,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -195,9 +195,9 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(18)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("D1BF31D0-BC88-47E0-B3BF-B37A1E94BE20")]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ConfRelatedCallsClass : IConfRelatedCalls, ConfRelatedCalls, System.Collections.IEnumerable {
         
         /// <summary>
@@ -213,7 +213,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -225,7 +225,7 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("73937C7F-2F1C-4470-9D43-E8E231A4CF7D")]
     public interface IEnumCallingCard : System.Collections.IEnumerable {
         
@@ -242,7 +242,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -254,7 +254,7 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("64B6BA6E-2F75-4E96-8BDD-49CFBC8CFEC3")]
     public interface IEnumLocation : System.Collections.IEnumerable {
         
@@ -271,7 +271,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -290,7 +290,7 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("482CDDC4-A3D2-431B-A1CA-9EA95C863FF5")]
     public interface IConfRelatedCalls : System.Collections.IEnumerable {
         
@@ -307,7 +307,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -319,7 +319,7 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("FC0E1803-4DFC-4B21-A6B4-2628307A55C8")]
     public interface IEnumTAPIAddress : System.Collections.IEnumerable {
         
@@ -336,7 +336,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]
@@ -348,7 +348,7 @@ namespace RenvoVel {
     /// </summary>
     [ComImport]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("EADF9870-FD1A-4B1A-BE15-293EE09A5A5E")]
     public interface IEnumTTSEngineModeInfo : System.Collections.IEnumerable {
         
@@ -365,7 +365,7 @@ namespace RenvoVel {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
             "11d50a3a")]

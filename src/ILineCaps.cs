@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Read-only capability set of a phone line, exposed as a COM interface whose IID is the Guid
-/// above. TypeLibType 4160 is FDispatchable (4096) plus FDual (64). No InterfaceType attribute is
+/// above. TypeLibType marks it FDispatchable plus FDual. No InterfaceType attribute is
 /// set, so the runtime treats the interface as dual and calls members through the vtable in
 /// declaration order. Moving, inserting or deleting a property shifts every later slot and sends
 /// calls to the wrong native getter. New members can go only after DevStatusFlags, and only where
@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport()]
 [global::System.Runtime.InteropServices.Guid("6ECD465F-DD96-4DBE-A844-E71237881C19")]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ILineCaps
     {
         
@@ -22,30 +22,30 @@ public interface ILineCaps
         /// both places. BStr marshaling copies the native text into a managed string and frees the
         /// BSTR. A null BSTR arrives as null, so callers should allow for null.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(1)))]
+        [global::System.Runtime.InteropServices.DispId(1)]
         string Negotiated_Version
         {
             // InternalCall with no body means the runtime forwards the call to the COM object. A
             // failing HRESULT is thrown as an exception instead of being returned.
-            [global::System.Runtime.InteropServices.DispId(((int)(1)))]
+            [global::System.Runtime.InteropServices.DispId(1)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(2)))]
+        [global::System.Runtime.InteropServices.DispId(2)]
         string Provider_Info
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(2)))]
+            [global::System.Runtime.InteropServices.DispId(2)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+        [global::System.Runtime.InteropServices.DispId(3)]
         string Switch_Info
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+            [global::System.Runtime.InteropServices.DispId(3)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -56,10 +56,10 @@ public interface ILineCaps
         /// read is its own call to the server. The text and the enum can therefore disagree if the
         /// line changes between the two reads. The same holds for every enum and string pair below.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispId(4)]
         string Bearer_Modes_str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+            [global::System.Runtime.InteropServices.DispId(4)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -69,10 +69,10 @@ public interface ILineCaps
         /// The int maps to a 32-bit COM long, as do the call limits further down. Nothing on this
         /// side converts or scales the value.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         int Max_Data_Rate
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+            [global::System.Runtime.InteropServices.DispId(5)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -83,49 +83,49 @@ public interface ILineCaps
         /// returned value matches a single named member, so test for the members of interest rather
         /// than assume one.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEBEARERMODE")]
         LINEBEARERMODE Bearer_Modes
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+            [global::System.Runtime.InteropServices.DispId(6)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEBEARERMODE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEMEDIAMODE")]
         LINEMEDIAMODE Media_Modes
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+            [global::System.Runtime.InteropServices.DispId(7)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEMEDIAMODE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         string Media_Modes_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+            [global::System.Runtime.InteropServices.DispId(8)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(9)))]
+        [global::System.Runtime.InteropServices.DispId(9)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRESSSHARING")]
         LINEADDRESSSHARING Address_Type
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(9)))]
+            [global::System.Runtime.InteropServices.DispId(9)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRESSSHARING")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(10)))]
+        [global::System.Runtime.InteropServices.DispId(10)]
         string Address_Type_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(10)))]
+            [global::System.Runtime.InteropServices.DispId(10)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -135,110 +135,110 @@ public interface ILineCaps
         /// Every read of a call limit is a fresh COM call. Read it once into a local when it is
         /// needed repeatedly, for example inside a loop.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(11)))]
+        [global::System.Runtime.InteropServices.DispId(11)]
         int Max_active_calls
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(11)))]
+            [global::System.Runtime.InteropServices.DispId(11)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(12)))]
+        [global::System.Runtime.InteropServices.DispId(12)]
         int max_held_calls
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(12)))]
+            [global::System.Runtime.InteropServices.DispId(12)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(13)))]
+        [global::System.Runtime.InteropServices.DispId(13)]
         int Max_conferenced_calls
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(13)))]
+            [global::System.Runtime.InteropServices.DispId(13)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(14)))]
+        [global::System.Runtime.InteropServices.DispId(14)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRFEATURE")]
         LINEADDRFEATURE Address_Features
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(14)))]
+            [global::System.Runtime.InteropServices.DispId(14)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRFEATURE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(15)))]
+        [global::System.Runtime.InteropServices.DispId(15)]
         string Address_Features_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(15)))]
+            [global::System.Runtime.InteropServices.DispId(15)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(16)))]
+        [global::System.Runtime.InteropServices.DispId(16)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECALLFEATURE")]
         LINECALLFEATURE Call_Features
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(16)))]
+            [global::System.Runtime.InteropServices.DispId(16)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECALLFEATURE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(17)))]
+        [global::System.Runtime.InteropServices.DispId(17)]
         string Call_Features_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(17)))]
+            [global::System.Runtime.InteropServices.DispId(17)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(18)))]
+        [global::System.Runtime.InteropServices.DispId(18)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEFEATURE")]
         LINEFEATURE Line_Features
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(18)))]
+            [global::System.Runtime.InteropServices.DispId(18)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEFEATURE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(19)))]
+        [global::System.Runtime.InteropServices.DispId(19)]
         string Line_Features_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(19)))]
+            [global::System.Runtime.InteropServices.DispId(19)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(20)))]
+        [global::System.Runtime.InteropServices.DispId(20)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRCAPFLAGS")]
         LINEADDRCAPFLAGS Address_Capability_Flag
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(20)))]
+            [global::System.Runtime.InteropServices.DispId(20)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEADDRCAPFLAGS")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(21)))]
+        [global::System.Runtime.InteropServices.DispId(21)]
         string Address_Capability_Flag_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(21)))]
+            [global::System.Runtime.InteropServices.DispId(21)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(22)))]
+        [global::System.Runtime.InteropServices.DispId(22)]
         string Supports
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(22)))]
+            [global::System.Runtime.InteropServices.DispId(22)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -249,59 +249,59 @@ public interface ILineCaps
         /// and the next three bind the same way as the others.
         /// </summary>
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_TONEMODE")]
-        [global::System.Runtime.InteropServices.DispId(((int)(23)))]
+        [global::System.Runtime.InteropServices.DispId(23)]
         TAPI_TONEMODE GenerateToneModes
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(23)))]
+            [global::System.Runtime.InteropServices.DispId(23)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_TONEMODE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(24)))]
+        [global::System.Runtime.InteropServices.DispId(24)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECALLPARTYID")]
         LINECALLPARTYID CallerIDFlags
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(24)))]
+            [global::System.Runtime.InteropServices.DispId(24)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINECALLPARTYID")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_DIGITMODE")]
-        [global::System.Runtime.InteropServices.DispId(((int)(25)))]
+        [global::System.Runtime.InteropServices.DispId(25)]
         TAPI_DIGITMODE MonitorDigitModes
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(25)))]
+            [global::System.Runtime.InteropServices.DispId(25)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_DIGITMODE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_DIGITMODE")]
-        [global::System.Runtime.InteropServices.DispId(((int)(26)))]
+        [global::System.Runtime.InteropServices.DispId(26)]
         TAPI_DIGITMODE GenerateDigitModes
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(26)))]
+            [global::System.Runtime.InteropServices.DispId(26)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_DIGITMODE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_CALLSTATE")]
-        [global::System.Runtime.InteropServices.DispId(((int)(27)))]
+        [global::System.Runtime.InteropServices.DispId(27)]
         TAPI_CALLSTATE CallStates
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(27)))]
+            [global::System.Runtime.InteropServices.DispId(27)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.TAPI_CALLSTATE")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [global::System.Runtime.InteropServices.DispId(((int)(28)))]
+        [global::System.Runtime.InteropServices.DispId(28)]
         string CallStates_Str
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(28)))]
+            [global::System.Runtime.InteropServices.DispId(28)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -310,11 +310,11 @@ public interface ILineCaps
         /// <summary>
         /// Last vtable slot of the interface; the ordering rule on the interface applies.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(29)))]
+        [global::System.Runtime.InteropServices.DispId(29)]
         [global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEDEVSTATUSFLAGS")]
         LINEDEVSTATUSFLAGS DevStatusFlags
         {
-            [global::System.Runtime.InteropServices.DispId(((int)(29)))]
+            [global::System.Runtime.InteropServices.DispId(29)]
             [return: global::System.Runtime.InteropServices.ComAliasName("RenvoVel.LINEDEVSTATUSFLAGS")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 [global::System.Runtime.InteropServices.ComImport()]
 [global::System.Reflection.DefaultMember("Item")]
 [global::System.Runtime.InteropServices.Guid("204BCB3B-BE67-49E7-B1B4-8E1453F05241")]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ILineGroup : global::System.Collections.IEnumerable
     {
         
@@ -30,7 +30,7 @@ public interface ILineGroup : global::System.Collections.IEnumerable
         /// replaces IEnumerable.GetEnumerator with this COM-backed version.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

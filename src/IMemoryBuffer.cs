@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport()]
 [global::System.Runtime.InteropServices.Guid("DF1AA72F-D2FD-4C42-B0FF-2D297184F439")]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IMemoryBuffer
     {
         

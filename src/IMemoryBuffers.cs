@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 [global::System.Runtime.InteropServices.ComImport()]
 [global::System.Reflection.DefaultMember("Item")]
 [global::System.Runtime.InteropServices.Guid("5FCB22FC-D663-41BE-BADC-502F185AD8FE")]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IMemoryBuffers : global::System.Collections.IEnumerable
     {
         
@@ -27,7 +27,7 @@ public interface IMemoryBuffers : global::System.Collections.IEnumerable
         /// so foreach works over the buffers.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

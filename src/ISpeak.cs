@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Text-to-speech interface, dual like the others, so the declaration order fixes the vtable.
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport()]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [global::System.Runtime.InteropServices.Guid("6FBF91C3-DD1C-4CF7-8B19-E7AB74ACB3D4")]
 public interface ISpeak
     {

@@ -5,12 +5,12 @@ namespace RenvoVel
     using System.Reflection;
 
     /// <summary>
-    /// TypeLibType 4160 is 0x1040, which is dispatchable plus dual. A call can therefore bind
+    /// The interface is both dispatchable and dual. A call can therefore bind
     /// either through the vtable or through IDispatch by DispId.
     /// </summary>
     [ComImport()]
     [Guid("54BD50C7-E15F-49CD-845A-3087AC52EA8E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWaveAnalysis
     {
         /// <summary>
@@ -30,10 +30,10 @@ namespace RenvoVel
         int GetFreqDBArray([Out, MarshalAs(UnmanagedType.Struct)] out object FreqArray);
         
         /// <summary>
-        /// 0x40 is the hidden flag, which keeps this method out of type-library browsers. It can
+        /// The hidden flag keeps this method out of type-library browsers. It can
         /// still be called normally.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(5)]
         void EvaluateFromWaveFile([MarshalAs(UnmanagedType.BStr)] string FileName);
         
@@ -64,7 +64,7 @@ namespace RenvoVel
     /// </summary>
     [ComImport()]
     [Guid("C83CA30F-9258-4AC6-B163-CBD48E8348AC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWaveFormat
     {
         [DispId(12)]
@@ -574,7 +574,7 @@ namespace RenvoVel
 
     [ComImport()]
     [Guid("2416DD37-2451-4295-B3E0-747F45C4CA2F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("RenvoVel._ILineGroupEvents\0\0")]
     [DefaultMember("Item")]
@@ -591,10 +591,10 @@ namespace RenvoVel
         public virtual extern TAPILine Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         
         /// <summary>
-        /// DispId -4 is the standard new-enum id, and flag 0x0001 marks the member restricted. This
+        /// DispId -4 is the standard new-enum id, and the restricted flag marks the member. This
         /// member is what lets foreach run over the group.
         /// </summary>
-        [TypeLibFunc(0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -661,7 +661,7 @@ namespace RenvoVel
 
     [ComImport()]
     [Guid("6C90D5F4-1550-48F1-80D4-DD7DDDF3D068")]
-    [TypeLibType(18)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public class MemoryBufferClass : IMemoryBuffer, MemoryBuffer
     {

@@ -52,7 +52,7 @@ namespace RenvoVel
                         253,
                         55});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is recreated each time the point is looked up, so helpers never carry over
             // from a released point to a new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
