@@ -76,11 +76,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnTTYDetection(TAPICall call, int value)
+        public void OnTTYDetection(TAPICall call, int receivedChar)
         {
             if (m_OnTTYDetectionDelegate != null)
             {
-                m_OnTTYDetectionDelegate.Invoke(call, value);
+                m_OnTTYDetectionDelegate.Invoke(call, receivedChar);
                 return;
             }
         }
@@ -98,29 +98,29 @@ namespace RenvoVel
         /// Both frequencies and both integers go to the handler in the order received. No check or
         /// conversion is done on them here.
         /// </summary>
-        public void OnFrequencyDetected(TAPICall call, double frequency1, double frequency2, int value1, int value2)
+        public void OnFrequencyDetected(TAPICall call, double frequency1, double frequency2, int startTime, int duration)
         {
             if (m_OnFrequencyDetectedDelegate != null)
             {
-                m_OnFrequencyDetectedDelegate.Invoke(call, frequency1, frequency2, value1, value2);
+                m_OnFrequencyDetectedDelegate.Invoke(call, frequency1, frequency2, startTime, duration);
                 return;
             }
         }
 
-        public void OnSilenceEnd(TAPICall call, int value1, int value2)
+        public void OnSilenceEnd(TAPICall call, int endTime, int duration)
         {
             if (m_OnSilenceEndDelegate != null)
             {
-                m_OnSilenceEndDelegate.Invoke(call, value1, value2);
+                m_OnSilenceEndDelegate.Invoke(call, endTime, duration);
                 return;
             }
         }
 
-        public void OnSilenceStart(TAPICall call, int value)
+        public void OnSilenceStart(TAPICall call, int startTime)
         {
             if (m_OnSilenceStartDelegate != null)
             {
-                m_OnSilenceStartDelegate.Invoke(call, value);
+                m_OnSilenceStartDelegate.Invoke(call, startTime);
                 return;
             }
         }
@@ -137,11 +137,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnDataPassThrough(TAPICall call, int data)
+        public void OnDataPassThrough(TAPICall call, int bytesRead)
         {
             if (m_OnDataPassThroughDelegate != null)
             {
-                m_OnDataPassThroughDelegate.Invoke(call, data);
+                m_OnDataPassThroughDelegate.Invoke(call, bytesRead);
                 return;
             }
         }
@@ -170,11 +170,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnWaveOutBuffer(TAPICall call, int buffer)
+        public void OnWaveOutBuffer(TAPICall call, int bufferSize)
         {
             if (m_OnWaveOutBufferDelegate != null)
             {
-                m_OnWaveOutBufferDelegate.Invoke(call, buffer);
+                m_OnWaveOutBufferDelegate.Invoke(call, bufferSize);
                 return;
             }
         }
@@ -210,11 +210,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnSetupTransferExComplete(TAPILine line, int param1, int param2)
+        public void OnSetupTransferExComplete(TAPILine line, int resultCode, int requestID)
         {
             if (m_OnSetupTransferExCompleteDelegate != null)
             {
-                m_OnSetupTransferExCompleteDelegate.Invoke(line, param1, param2);
+                m_OnSetupTransferExCompleteDelegate.Invoke(line, resultCode, requestID);
                 return;
             }
         }
@@ -340,14 +340,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// Number and name go through unchanged, in that order. Either one may be null or empty,
+        /// Name and number go through unchanged, in that order. Either one may be null or empty,
         /// because nothing here checks them.
         /// </summary>
-        public void OnCallerID(TAPICall call, string number, string name)
+        public void OnCallerID(TAPICall call, string name, string number)
         {
             if (m_OnCallerIDDelegate != null)
             {
-                m_OnCallerIDDelegate.Invoke(call, number, name);
+                m_OnCallerIDDelegate.Invoke(call, name, number);
                 return;
             }
         }
@@ -398,14 +398,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// The digit, the digit mode and the extra integer go through in the order received.
+        /// The digit, the digit mode and the tick count go through in the order received.
         /// Nothing here validates the digit.
         /// </summary>
-        public void OnDTMF(TAPICall call, int digit, TAPI_DIGITMODE digitMode, int value)
+        public void OnDTMF(TAPICall call, int digit, TAPI_DIGITMODE digitMode, int tickCount)
         {
             if (m_OnDTMFDelegate != null)
             {
-                m_OnDTMFDelegate.Invoke(call, digit, digitMode, value);
+                m_OnDTMFDelegate.Invoke(call, digit, digitMode, tickCount);
                 return;
             }
         }

@@ -197,19 +197,19 @@ namespace RenvoVel
         /// The device-specific values are opaque integers, forwarded without being interpreted or
         /// checked.
         /// </summary>
-        public void OnDevSpecific(TAPICall pCall, TAPILine pLine, int hDevSpace, int dwParam1, int dwParam2)
+        public void OnDevSpecific(TAPICall pCall, TAPILine pLine, int dwParam1, int dwParam2, int dwParam3)
         {
             if (this.m_OnDevSpecificDelegate != null)
             {
-                this.m_OnDevSpecificDelegate(pCall, pLine, hDevSpace, dwParam1, dwParam2);
+                this.m_OnDevSpecificDelegate(pCall, pLine, dwParam1, dwParam2, dwParam3);
             }
         }
 
-        public void OnDevSpecificFeature(TAPILine pLine, int hDevSpace, int dwParam1, int dwParam2)
+        public void OnDevSpecificFeature(TAPILine pLine, int dwParam1, int dwParam2, int dwParam3)
         {
             if (this.m_OnDevSpecificFeatureDelegate != null)
             {
-                this.m_OnDevSpecificFeatureDelegate(pLine, hDevSpace, dwParam1, dwParam2);
+                this.m_OnDevSpecificFeatureDelegate(pLine, dwParam1, dwParam2, dwParam3);
             }
         }
 
@@ -230,14 +230,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// The digit arrives as an int, not a character, and digitStartOrEnd is forwarded as given.
+        /// The digit arrives as an int, not a character, and lTickCount is forwarded as given.
         /// A handler decides how to read both.
         /// </summary>
-        public void OnDTMF(TAPICall pCall, int lDigit, TAPI_DIGITMODE digitMode, int digitStartOrEnd)
+        public void OnDTMF(TAPICall pCall, int lDigit, TAPI_DIGITMODE digitMode, int lTickCount)
         {
             if (this.m_OnDTMFDelegate != null)
             {
-                this.m_OnDTMFDelegate(pCall, lDigit, digitMode, digitStartOrEnd);
+                this.m_OnDTMFDelegate(pCall, lDigit, digitMode, lTickCount);
             }
         }
 
@@ -270,14 +270,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// The two frequencies and the duration are forwarded without range checks. DigitMode
-        /// arrives here as a plain int, not as the TAPI_DIGITMODE type used by OnDTMF.
+        /// The two frequencies, the start time and the duration are forwarded without range
+        /// checks.
         /// </summary>
-        public void OnFrequencyDetected(TAPICall pCall, double Frequency1, double Frequency2, int Duration, int DigitMode)
+        public void OnFrequencyDetected(TAPICall pCall, double Frequency1, double Frequency2, int StartTime, int Duration)
         {
             if (this.m_OnFrequencyDetectedDelegate != null)
             {
-                this.m_OnFrequencyDetectedDelegate(pCall, Frequency1, Frequency2, Duration, DigitMode);
+                this.m_OnFrequencyDetectedDelegate(pCall, Frequency1, Frequency2, StartTime, Duration);
             }
         }
 
@@ -326,14 +326,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// This callback carries no call or line object, only a result code and a callback value. A
-        /// handler has to match the callback value to the request it made.
+        /// This callback carries no call or line object, only a request ID and a status. A handler
+        /// has to match the request ID to the request it made.
         /// </summary>
-        public void OnLineReply(int hr, int lCallback)
+        public void OnLineReply(int lRequestID, int lStatus)
         {
             if (this.m_OnLineReplyDelegate != null)
             {
-                this.m_OnLineReplyDelegate(hr, lCallback);
+                this.m_OnLineReplyDelegate(lRequestID, lStatus);
             }
         }
 
@@ -365,22 +365,22 @@ namespace RenvoVel
         /// This is the phone-device counterpart of OnDevSpecificFeature. It carries a TAPIPhone
         /// instead of a TAPILine.
         /// </summary>
-        public void OnPhoneDevSpecific(TAPIPhone pPhone, int hDevSpace, int dwParam1, int dwParam2)
+        public void OnPhoneDevSpecific(TAPIPhone pPhone, int dwParam1, int dwParam2, int dwParam3)
         {
             if (this.m_OnPhoneDevSpecificDelegate != null)
             {
-                this.m_OnPhoneDevSpecificDelegate(pPhone, hDevSpace, dwParam1, dwParam2);
+                this.m_OnPhoneDevSpecificDelegate(pPhone, dwParam1, dwParam2, dwParam3);
             }
         }
 
         /// <summary>
-        /// lPhoneStations is forwarded as a plain int next to the typed state value.
+        /// lStateDetails is forwarded as a plain int next to the typed state value.
         /// </summary>
-        public void OnPhoneStateChanged(TAPIPhone pPhone, PHONESTATE lPhoneState, int lPhoneStations)
+        public void OnPhoneStateChanged(TAPIPhone pPhone, PHONESTATE lPhoneState, int lStateDetails)
         {
             if (this.m_OnPhoneStateChangedDelegate != null)
             {
-                this.m_OnPhoneStateChangedDelegate(pPhone, lPhoneState, lPhoneStations);
+                this.m_OnPhoneStateChangedDelegate(pPhone, lPhoneState, lStateDetails);
             }
         }
 
@@ -419,11 +419,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnRing(TAPICall pCall, int dwRingMode)
+        public void OnRing(TAPICall pCall, int lRingCount)
         {
             if (this.m_OnRingDelegate != null)
             {
-                this.m_OnRingDelegate(pCall, dwRingMode);
+                this.m_OnRingDelegate(pCall, lRingCount);
             }
         }
 
@@ -431,11 +431,11 @@ namespace RenvoVel
         /// This reports on a line, not on a call, so the handler gets no TAPICall to tie the result
         /// to.
         /// </summary>
-        public void OnSetupTransferExComplete(TAPILine pLine, int dwStatus, int lResult)
+        public void OnSetupTransferExComplete(TAPILine pLine, int lResultCode, int lRequestID)
         {
             if (this.m_OnSetupTransferExCompleteDelegate != null)
             {
-                this.m_OnSetupTransferExCompleteDelegate(pLine, dwStatus, lResult);
+                this.m_OnSetupTransferExCompleteDelegate(pLine, lResultCode, lRequestID);
             }
         }
 
@@ -448,21 +448,21 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// Silent and MeasuredLevel are plain ints passed on without scaling.
+        /// EndTime and Duration are plain ints passed on without scaling.
         /// </summary>
-        public void OnSilenceEnd(TAPICall pCall, int Silent, int MeasuredLevel)
+        public void OnSilenceEnd(TAPICall pCall, int EndTime, int Duration)
         {
             if (this.m_OnSilenceEndDelegate != null)
             {
-                this.m_OnSilenceEndDelegate(pCall, Silent, MeasuredLevel);
+                this.m_OnSilenceEndDelegate(pCall, EndTime, Duration);
             }
         }
 
-        public void OnSilenceStart(TAPICall pCall, int MeasuredLevel)
+        public void OnSilenceStart(TAPICall pCall, int StartTime)
         {
             if (this.m_OnSilenceStartDelegate != null)
             {
-                this.m_OnSilenceStartDelegate(pCall, MeasuredLevel);
+                this.m_OnSilenceStartDelegate(pCall, StartTime);
             }
         }
 
@@ -494,11 +494,11 @@ namespace RenvoVel
             }
         }
 
-        public void OnTTYDetection(TAPICall pCall, int ttyDetect)
+        public void OnTTYDetection(TAPICall pCall, int lRecvChar)
         {
             if (this.m_OnTTYDetectionDelegate != null)
             {
-                this.m_OnTTYDetectionDelegate(pCall, ttyDetect);
+                this.m_OnTTYDetectionDelegate(pCall, lRecvChar);
             }
         }
 
@@ -511,14 +511,14 @@ namespace RenvoVel
         }
 
         /// <summary>
-        /// pBufferSaved is an int passed by value, so a handler cannot send a value back through
+        /// lBufferSize is an int passed by value, so a handler cannot send a value back through
         /// it.
         /// </summary>
-        public void OnWaveOutBuffer(TAPICall pCall, int pBufferSaved)
+        public void OnWaveOutBuffer(TAPICall pCall, int lBufferSize)
         {
             if (this.m_OnWaveOutBufferDelegate != null)
             {
-                this.m_OnWaveOutBufferDelegate(pCall, pBufferSaved);
+                this.m_OnWaveOutBufferDelegate(pCall, lBufferSize);
             }
         }
     }
